@@ -196,7 +196,7 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] arrFilter = FilterPhoneInitial.Text.Split("웣", StringSplitOptions.None);
+                        string[] arrFilter = FilterPhoneInitial.Text.Split(new[] { "웣" }, StringSplitOptions.None);
                         List<string> arrInitial = new List<string>();
                         foreach (var f in arrFilter)
                         {
