@@ -112,6 +112,7 @@ namespace Obsalin
                 if (StringHelper.Right(FilterUrls.Text, 1) == "䳽") FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
                 position = 3;
+                foreach (var box in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }) Convert.ToInt32(box.Text);
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -126,6 +127,8 @@ namespace Obsalin
             {
                 string txt = string.Format("Error {0}: {1}", position, ex.Message);
                 App.Debug(txt, "蛯蛈蛀蛉");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, txt, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

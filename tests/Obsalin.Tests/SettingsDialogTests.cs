@@ -54,10 +54,11 @@ public class SettingsDialogTests
         Assert.Equal(new[] { 10, 11, 12, 13, 14, 15 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
         Assert.Equal("http://a.example/\r\nhttp://b.example/", cfg.FilterUrls);
         Assert.NotEqual(before, session.LastUpdate);
+        Assert.Equal(DialogResult.OK, form.DialogResult);
     }
 
     [Fact]
-    public void OkWithALetterInAnIntervalKeepsThatIntervalAndTheLaterOnesAndReportsError3()
+    public void OkWithALetterInAnIntervalSavesNoIntervalAndKeepsTheDialogOpenWithError3Shown()
     {
         var session = new AppSession("olx", "OLX", new AppSettings { FilterUrls = "http://old.example/" });
         var before = session.LastUpdate;
@@ -66,18 +67,28 @@ public class SettingsDialogTests
         Find<TextBox>(form, "IntervalListMax").Text = "x";
         Find<TextBox>(form, "IntervalDetailMax").Text = "9";
         Find<TextBox>(form, "FilterUrls").Text = "";
+        string shown = null;
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form open in Application.OpenForms)
+                if (open != form) { shown = open.Text; timer.Stop(); open.Close(); return; }
+        };
         var error = new StringWriter();
         var stderr = Console.Error;
         Console.SetError(error);
+        timer.Start();
         try { Find<Button>(form, "btnOK").PerformClick(); }
-        finally { Console.SetError(stderr); }
+        finally { Console.SetError(stderr); timer.Dispose(); }
 
-        Assert.Equal(7, session.Cfg.IntervalListMin);
+        Assert.Equal(1, session.Cfg.IntervalListMin);
         Assert.Equal(5, session.Cfg.IntervalListMax);
         Assert.Equal(5, session.Cfg.IntervalDetailMax);
         Assert.Equal("http://old.example/", session.Cfg.FilterUrls);
         Assert.Equal(before, session.LastUpdate);
         Assert.Contains("Error 3: Input string was not in a correct format.", error.ToString());
+        Assert.Equal(form.Text, shown);
+        Assert.Equal(DialogResult.None, form.DialogResult);
     }
 
     [Fact]
