@@ -121,7 +121,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
@@ -170,7 +170,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = langForm.IsSaveOnlyHasPhone;
 
             LblInterval.Text = langForm.Interval;
-            LblIntervalList.Text = langForm.GetDetail;
+            LblIntervalList.Text = langForm.GetList;
             LblIntervalNextPage.Text = langForm.NextPage;
             LblIntervalDetail.Text = langForm.GetDetail;
             LblSecond1.Text = langForm.Seconds;
