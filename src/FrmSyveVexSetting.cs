@@ -1,9 +1,7 @@
-using Obsalin;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace Obsalin
@@ -83,8 +81,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfgTmp = new AppSettings();
-            SetCfg(cfgTmp);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
